@@ -22,7 +22,7 @@ namespace web_generator
                 if (i == 1)
                 {
                     html = $@"{html}
-            <div class=""item{order} {"active"}"" id=""item"">
+            <div class=""item{order} active"" id=""item"">
                 <img src=""{tbPath.Text}/{i.ToString()}.jpg"" alt="""" />
             </div>";
                 }
@@ -54,7 +54,7 @@ namespace web_generator
                 if (i == 1)
                 {
                     html = $@"{html} 
-            <div class=""rowItem{order} {"active"}"" id=""rowItem"">
+            <div class=""rowItem{order} active"" id=""rowItem"">
                 <img src=""{tbPath.Text}/{i.ToString()}.jpg"" alt="""" />
             </div>";
                 }

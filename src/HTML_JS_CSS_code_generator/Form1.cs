@@ -23,14 +23,14 @@ namespace web_generator
                 {
                     html = $@"{html}
             <div class=""item{order} active"" id=""item"">
-                <img src=""{tbPath.Text}/{i.ToString()}.jpg"" alt="""" />
+                <img src=""{tbPath.Text}/{i}.jpg"" alt="""" />
             </div>";
                 }
                 else
                 {
                     html = $@"{html}
             <div class=""item{order}"" id=""item"">
-                <img src=""{tbPath.Text}/{i.ToString()}.jpg"" alt="""" />
+                <img src=""{tbPath.Text}/{i}.jpg"" alt="""" />
             </div>";
                 }
                 
@@ -55,14 +55,14 @@ namespace web_generator
                 {
                     html = $@"{html} 
             <div class=""rowItem{order} active"" id=""rowItem"">
-                <img src=""{tbPath.Text}/{i.ToString()}.jpg"" alt="""" />
+                <img src=""{tbPath.Text}/{i}.jpg"" alt="""" />
             </div>";
                 }
                 else
                 {
                     html = $@"{html} 
             <div class=""rowItem{order}"" id=""rowItem"">
-                 <img src=""{tbPath.Text}/{i.ToString()}.jpg"" alt="""" />
+                 <img src=""{tbPath.Text}/{i}.jpg"" alt="""" />
             </div>";
                 }
             }

@@ -47,7 +47,7 @@ namespace web_generator
             <p>{rtbText1.Text}</p>
             <p>{rtbText2.Text}</p>
         </div>
-                <div class=""imgRow{nudOrder.Value}"" id=""imgRow"">
+                <div class=""imgRow{order}"" id=""imgRow"">
 ";
             for (int i = 1; i < nudCount.Value + 1; i++)
             {
